@@ -1,0 +1,53 @@
+using Oda.Operation.DB;
+using Oda.Operation.Service;
+using Teigha.Core;
+using Teigha.TD;
+
+namespace Oda.Operation
+{
+    public class SOLRETECOperation
+    {
+        private MemoryManager m_manger;
+        private MemoryTransaction m_startTrans;
+        private ExHostAppServices m_hostApp;
+
+
+
+
+        public ExHostAppServices HostApp
+        {
+            get
+            {
+                return m_hostApp;
+            }
+        }
+
+
+
+
+        public void InitOda()
+        {
+            m_manger = MemoryManager.GetMemoryManager();
+            m_startTrans = m_manger.StartTransaction();
+            SOLRETECSystemServices sysSvc = new SOLRETECSystemServices();
+            TD_Db.odInitialize(sysSvc);
+            Globals.odgsInitialize();
+            Globals.odgiInitialize();
+            m_hostApp = new ExHostAppServices();
+        }
+        public SOLRETECDatabase ReadFile(string filePath)
+        {
+            return new SOLRETECDatabase(m_hostApp.readFile(filePath));
+        }
+
+
+
+
+        public void UnInitOda()
+        {
+            Globals.odgiUninitialize();
+            Globals.odgsUninitialize();
+            TD_Db.odUninitialize();
+        }
+    }
+}
