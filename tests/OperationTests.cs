@@ -1,0 +1,36 @@
+using System.Reflection;
+using OdaReader;
+using Teigha.TD;
+using Xunit;
+
+namespace Oda.Operation.Tests
+{
+    public class OperationTests : IP2dExport
+    {
+        private List<double> m_values = new List<double>();
+
+        void IP2dExport.Line(double x1, double y1, double x2, double y2)
+        {
+            m_values.AddRange(new double[] { x1, y1, x2, y2 });
+        }
+
+        [Fact]
+        public void InitOdaIsRefused()
+        {
+            Assert.Throws<InvalidOperationException>(() => new SOLRETECOperation().InitOda());
+        }
+
+        [Fact]
+        public void ReadFileExportsLinesIn2d()
+        {
+            SOLRETECOperation operation = new SOLRETECOperation();
+            operation.GetType().GetField("m_hostApp", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(operation, new ExHostAppServices());
+            string path = Path.GetTempFileName();
+            File.WriteAllLines(path, new string[] { "LINE 0 1 9 2.5 3 9", "TEXT a", "LINE 4 5 0 6 7 0" });
+            operation.ReadFile(path).Export(this);
+            operation.ReadFile(path).Export(path);
+            Assert.Equal(new double[] { 0, 1, 2.5, 3, 4, 5, 6, 7 }, m_values);
+            Assert.Equal(new string[] { "0 1 2.5 3", "4 5 6 7" }, File.ReadAllLines(path));
+        }
+    }
+}
