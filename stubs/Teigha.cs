@@ -16,6 +16,8 @@ namespace Teigha.Core
         {
             return new MemoryTransaction();
         }
+
+        public void StopTransaction(MemoryTransaction transaction) { }
     }
 
     public class RxSystemServicesImpl { }

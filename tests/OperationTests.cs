@@ -15,22 +15,18 @@ namespace Oda.Operation.Tests
         }
 
         [Fact]
-        public void InitOdaIsRefused()
-        {
-            Assert.Throws<InvalidOperationException>(() => new SOLRETECOperation().InitOda());
-        }
-
-        [Fact]
-        public void ReadFileExportsLinesIn2d()
+        public void ReadFileExportsLinesIn2dBehindRefusedInitOda()
         {
             SOLRETECOperation operation = new SOLRETECOperation();
+            Assert.Throws<InvalidOperationException>(() => operation.InitOda());
             operation.GetType().GetField("m_hostApp", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(operation, new ExHostAppServices());
             string path = Path.GetTempFileName();
-            File.WriteAllLines(path, new string[] { "LINE 0 1 9 2.5 3 9", "TEXT a", "LINE 4 5 0 6 7 0" });
+            File.WriteAllText(path, "LINE 0 1 9 2.5 3 9\nTEXT a\nLINE 4 5 0 6 7 0");
             operation.ReadFile(path).Export(this);
             operation.ReadFile(path).Export(path);
             Assert.Equal(new double[] { 0, 1, 2.5, 3, 4, 5, 6, 7 }, m_values);
             Assert.Equal(new string[] { "0 1 2.5 3", "4 5 6 7" }, File.ReadAllLines(path));
+            operation.UnInitOda();
         }
     }
 }

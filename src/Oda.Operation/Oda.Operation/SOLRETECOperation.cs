@@ -45,6 +45,7 @@ namespace Oda.Operation
 
         public void UnInitOda()
         {
+            m_manger.StopTransaction(m_startTrans);
             Globals.odgiUninitialize();
             Globals.odgsUninitialize();
             TD_Db.odUninitialize();
