@@ -29,8 +29,7 @@ namespace Oda.Operation
         {
             m_manger = MemoryManager.GetMemoryManager();
             m_startTrans = m_manger.StartTransaction();
-            SOLRETECSystemServices sysSvc = new SOLRETECSystemServices();
-            TD_Db.odInitialize(sysSvc);
+            TD_Db.odInitialize(new SOLRETECSystemServices());
             Globals.odgsInitialize();
             Globals.odgiInitialize();
             m_hostApp = new ExHostAppServices();
