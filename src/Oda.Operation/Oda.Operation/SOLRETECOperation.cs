@@ -7,7 +7,7 @@ namespace Oda.Operation
 {
     public class SOLRETECOperation
     {
-        private MemoryManager m_manger;
+        private MemoryManager m_manager;
         private MemoryTransaction m_startTrans;
         private ExHostAppServices m_hostApp;
 
@@ -27,8 +27,8 @@ namespace Oda.Operation
 
         public void InitOda()
         {
-            m_manger = MemoryManager.GetMemoryManager();
-            m_startTrans = m_manger.StartTransaction();
+            m_manager = MemoryManager.GetMemoryManager();
+            m_startTrans = m_manager.StartTransaction();
             TD_Db.odInitialize(new SOLRETECSystemServices());
             Globals.odgsInitialize();
             Globals.odgiInitialize();
@@ -44,7 +44,7 @@ namespace Oda.Operation
 
         public void UnInitOda()
         {
-            m_manger.StopTransaction(m_startTrans);
+            m_manager.StopTransaction(m_startTrans);
             Globals.odgiUninitialize();
             Globals.odgsUninitialize();
             TD_Db.odUninitialize();
