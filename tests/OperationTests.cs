@@ -22,8 +22,9 @@ namespace Oda.Operation.Tests
             operation.GetType().GetField("m_hostApp", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(operation, new ExHostAppServices());
             string path = Path.GetTempFileName();
             File.WriteAllText(path, "LINE 0 1 9 2.5 3 9\nTEXT a\nLINE 4 5 0 6 7 0");
-            operation.ReadFile(path).Export(this);
-            operation.ReadFile(path).Export(path);
+            DB.SOLRETECDatabase database = operation.ReadFile(path);
+            database.Export(this);
+            database.Export(path);
             Assert.Equal(new double[] { 0, 1, 2.5, 3, 4, 5, 6, 7 }, m_values);
             Assert.Equal(new string[] { "0 1 2.5 3", "4 5 6 7" }, File.ReadAllLines(path));
             operation.UnInitOda();
